@@ -440,6 +440,676 @@ namespace GaltaLor.GaltaLor_XamlTypeInfo
         private object Activate_69_PersonPicture() => new global::Microsoft.UI.Xaml.Controls.PersonPicture();
         private object Activate_74_SettingsView() => new global::GaltaLor.UI.Views.SettingsView();
         private object Activate_75_WrapPanel() => new global::CommunityToolkit.WinUI.Controls.WrapPanel();
+        private object Activate_79_AnnouncementsView() => new global::GaltaLor.UI.Views.Settings.AnnouncementsView();
+        private object Activate_80_BellView() => new global::GaltaLor.UI.Views.Settings.BellView();
+        private object Activate_82_Livestream() => new global::GaltaLor.UI.Views.Settings.Livestream();
+        private object Activate_83_LoginView() => new global::GaltaLor.UI.Views.Settings.LoginView();
+        private object Activate_84_LunchView() => new global::GaltaLor.UI.Views.Settings.LunchView();
+        private object Activate_85_SettingsCard() => new global::CommunityToolkit.WinUI.Controls.SettingsCard();
+        private object Activate_87_TeachingTip() => new global::Microsoft.UI.Xaml.Controls.TeachingTip();
+        private object Activate_92_SymbolIconExtension() => new global::CommunityToolkit.WinUI.SymbolIconExtension();
+        private object Activate_99_PersonalizationView() => new global::GaltaLor.UI.Views.Settings.PersonalizationView();
+        private object Activate_100_ImageCropper() => new global::CommunityToolkit.WinUI.Controls.ImageCropper();
+        private object Activate_106_PfpUploadView() => new global::GaltaLor.UI.Views.Settings.PfpUploadView();
+        private object Activate_107_DropDownButton() => new global::Microsoft.UI.Xaml.Controls.DropDownButton();
+        private object Activate_108_PostView() => new global::GaltaLor.UI.Views.Settings.PostView();
+        private object Activate_109_ProwlerProfileView() => new global::GaltaLor.UI.Views.Settings.ProwlerProfileView();
+        private object Activate_110_ProwlerView() => new global::GaltaLor.UI.Views.Settings.ProwlerView();
+        private object Activate_112_WebView2() => new global::Microsoft.UI.Xaml.Controls.WebView2();
+        private object Activate_116_WebView() => new global::GaltaLor.UI.Views.Settings.WebView();
+        private object Activate_117_MainWindow() => new global::GaltaLor.UI.Windows.MainWindow();
+        private object Activate_119_MicaBackdrop() => new global::Microsoft.UI.Xaml.Media.MicaBackdrop();
+        private object Activate_122_SettingsWindow() => new global::GaltaLor.UI.Windows.SettingsWindow();
+        private object Activate_123_ScrollView() => new global::Microsoft.UI.Xaml.Controls.ScrollView();
+        private object Activate_137_UIMessage() => new global::GaltaLor.UI.Windows.UIMessage();
+        private object Activate_138_TreeViewNode() => new global::Microsoft.UI.Xaml.Controls.TreeViewNode();
+        private void StaticInitializer_0_XamlControlsResources() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.XamlControlsResources).TypeHandle);
+        private void StaticInitializer_4_Thickness() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Thickness).TypeHandle);
+        private void StaticInitializer_5_ValueType() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.ValueType).TypeHandle);
+        private void StaticInitializer_7_CornerRadius() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.CornerRadius).TypeHandle);
+        private void StaticInitializer_8_FeedEntry() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.Controls.FeedEntry).TypeHandle);
+        private void StaticInitializer_11_ProwlerPost() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.Controls.ProwlerPost).TypeHandle);
+        private void StaticInitializer_12_ProgressBar() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ProgressBar).TypeHandle);
+        private void StaticInitializer_14_ProgressBarTemplateSettings() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ProgressBarTemplateSettings).TypeHandle);
+        private void StaticInitializer_16_TaskbarIcon() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::H.NotifyIcon.TaskbarIcon).TypeHandle);
+        private void StaticInitializer_19_PopupActivationMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::H.NotifyIcon.Core.PopupActivationMode).TypeHandle);
+        private void StaticInitializer_20_Enum() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Enum).TypeHandle);
+        private void StaticInitializer_21_TrayIcon() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::H.NotifyIcon.Core.TrayIcon).TypeHandle);
+        private void StaticInitializer_22_ICommand() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Windows.Input.ICommand).TypeHandle);
+        private void StaticInitializer_23_ContextMenuMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::H.NotifyIcon.ContextMenuMode).TypeHandle);
+        private void StaticInitializer_27_Guid() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Guid).TypeHandle);
+        private void StaticInitializer_28_Icon() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Drawing.Icon).TypeHandle);
+        private void StaticInitializer_29_MarshalByRefObject() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.MarshalByRefObject).TypeHandle);
+        private void StaticInitializer_31_MainView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.MainView).TypeHandle);
+        private void StaticInitializer_32_BellScheduleReader() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.Provider.BellScheduleReader).TypeHandle);
+        private void StaticInitializer_35_NavigationView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationView).TypeHandle);
+        private void StaticInitializer_37_NavigationViewBackButtonVisible() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible).TypeHandle);
+        private void StaticInitializer_38_IList() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Collections.Generic.IList<object>).TypeHandle);
+        private void StaticInitializer_40_NavigationViewDisplayMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode).TypeHandle);
+        private void StaticInitializer_45_NavigationViewOverflowLabelMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode).TypeHandle);
+        private void StaticInitializer_46_NavigationViewPaneDisplayMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode).TypeHandle);
+        private void StaticInitializer_47_NavigationViewSelectionFollowsFocus() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus).TypeHandle);
+        private void StaticInitializer_48_NavigationViewShoulderNavigationEnabled() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled).TypeHandle);
+        private void StaticInitializer_49_NavigationViewTemplateSettings() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings).TypeHandle);
+        private void StaticInitializer_50_ProgressRing() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ProgressRing).TypeHandle);
+        private void StaticInitializer_52_ProgressRingTemplateSettings() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ProgressRingTemplateSettings).TypeHandle);
+        private void StaticInitializer_53_NavigationViewItem() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItem).TypeHandle);
+        private void StaticInitializer_54_NavigationViewItemBase() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItemBase).TypeHandle);
+        private void StaticInitializer_56_InfoBadge() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBadge).TypeHandle);
+        private void StaticInitializer_57_InfoBar() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBar).TypeHandle);
+        private void StaticInitializer_60_InfoBarSeverity() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBarSeverity).TypeHandle);
+        private void StaticInitializer_61_InfoBarTemplateSettings() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings).TypeHandle);
+        private void StaticInitializer_62_Interaction() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.Xaml.Interactivity.Interaction).TypeHandle);
+        private void StaticInitializer_63_BehaviorCollection() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.Xaml.Interactivity.BehaviorCollection).TypeHandle);
+        private void StaticInitializer_65_StackedNotificationsBehavior() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Behaviors.StackedNotificationsBehavior).TypeHandle);
+        private void StaticInitializer_66_BehaviorBase() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Behaviors.BehaviorBase<global::Microsoft.UI.Xaml.Controls.InfoBar>).TypeHandle);
+        private void StaticInitializer_67_Behavior() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.Xaml.Interactivity.Behavior<global::Microsoft.UI.Xaml.Controls.InfoBar>).TypeHandle);
+        private void StaticInitializer_68_Behavior() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.Xaml.Interactivity.Behavior).TypeHandle);
+        private void StaticInitializer_69_PersonPicture() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.PersonPicture).TypeHandle);
+        private void StaticInitializer_70_Contact() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Windows.ApplicationModel.Contacts.Contact).TypeHandle);
+        private void StaticInitializer_71_PersonPictureTemplateSettings() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.PersonPictureTemplateSettings).TypeHandle);
+        private void StaticInitializer_73_InfoBadgeTemplateSettings() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings).TypeHandle);
+        private void StaticInitializer_74_SettingsView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.SettingsView).TypeHandle);
+        private void StaticInitializer_75_WrapPanel() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.WrapPanel).TypeHandle);
+        private void StaticInitializer_78_StretchChild() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.StretchChild).TypeHandle);
+        private void StaticInitializer_79_AnnouncementsView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.AnnouncementsView).TypeHandle);
+        private void StaticInitializer_80_BellView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.BellView).TypeHandle);
+        private void StaticInitializer_82_Livestream() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.Livestream).TypeHandle);
+        private void StaticInitializer_83_LoginView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.LoginView).TypeHandle);
+        private void StaticInitializer_84_LunchView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.LunchView).TypeHandle);
+        private void StaticInitializer_85_SettingsCard() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.SettingsCard).TypeHandle);
+        private void StaticInitializer_86_ContentAlignment() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.ContentAlignment).TypeHandle);
+        private void StaticInitializer_87_TeachingTip() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.TeachingTip).TypeHandle);
+        private void StaticInitializer_88_TeachingTipHeroContentPlacementMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipHeroContentPlacementMode).TypeHandle);
+        private void StaticInitializer_89_TeachingTipPlacementMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipPlacementMode).TypeHandle);
+        private void StaticInitializer_90_TeachingTipTailVisibility() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipTailVisibility).TypeHandle);
+        private void StaticInitializer_91_TeachingTipTemplateSettings() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings).TypeHandle);
+        private void StaticInitializer_92_SymbolIconExtension() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.SymbolIconExtension).TypeHandle);
+        private void StaticInitializer_93_TextIconExtension() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.TextIconExtension).TypeHandle);
+        private void StaticInitializer_96_FontWeight() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Windows.UI.Text.FontWeight).TypeHandle);
+        private void StaticInitializer_97_FontStyle() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Windows.UI.Text.FontStyle).TypeHandle);
+        private void StaticInitializer_99_PersonalizationView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.PersonalizationView).TypeHandle);
+        private void StaticInitializer_100_ImageCropper() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.ImageCropper).TypeHandle);
+        private void StaticInitializer_101_CropShape() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.CropShape).TypeHandle);
+        private void StaticInitializer_102_Nullable() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Nullable<double>).TypeHandle);
+        private void StaticInitializer_105_ThumbPlacement() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.ThumbPlacement).TypeHandle);
+        private void StaticInitializer_106_PfpUploadView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.PfpUploadView).TypeHandle);
+        private void StaticInitializer_107_DropDownButton() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.DropDownButton).TypeHandle);
+        private void StaticInitializer_108_PostView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.PostView).TypeHandle);
+        private void StaticInitializer_109_ProwlerProfileView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.ProwlerProfileView).TypeHandle);
+        private void StaticInitializer_110_ProwlerView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.ProwlerView).TypeHandle);
+        private void StaticInitializer_112_WebView2() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.WebView2).TypeHandle);
+        private void StaticInitializer_113_Uri() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Uri).TypeHandle);
+        private void StaticInitializer_114_CoreWebView2() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.Web.WebView2.Core.CoreWebView2).TypeHandle);
+        private void StaticInitializer_115_Color() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Windows.UI.Color).TypeHandle);
+        private void StaticInitializer_116_WebView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Views.Settings.WebView).TypeHandle);
+        private void StaticInitializer_117_MainWindow() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Windows.MainWindow).TypeHandle);
+        private void StaticInitializer_119_MicaBackdrop() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Media.MicaBackdrop).TypeHandle);
+        private void StaticInitializer_121_MicaKind() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Composition.SystemBackdrops.MicaKind).TypeHandle);
+        private void StaticInitializer_122_SettingsWindow() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Windows.SettingsWindow).TypeHandle);
+        private void StaticInitializer_123_ScrollView() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollView).TypeHandle);
+        private void StaticInitializer_124_ScrollingScrollMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingScrollMode).TypeHandle);
+        private void StaticInitializer_126_ScrollingContentOrientation() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingContentOrientation).TypeHandle);
+        private void StaticInitializer_127_CompositionPropertySet() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Composition.CompositionPropertySet).TypeHandle);
+        private void StaticInitializer_128_CompositionObject() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Composition.CompositionObject).TypeHandle);
+        private void StaticInitializer_129_ScrollingScrollBarVisibility() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingScrollBarVisibility).TypeHandle);
+        private void StaticInitializer_130_ScrollingChainMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingChainMode).TypeHandle);
+        private void StaticInitializer_131_ScrollingRailMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingRailMode).TypeHandle);
+        private void StaticInitializer_132_ScrollingInputKinds() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingInputKinds).TypeHandle);
+        private void StaticInitializer_133_ScrollPresenter() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollPresenter).TypeHandle);
+        private void StaticInitializer_134_ScrollingInteractionState() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingInteractionState).TypeHandle);
+        private void StaticInitializer_136_ScrollingZoomMode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingZoomMode).TypeHandle);
+        private void StaticInitializer_137_UIMessage() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GaltaLor.UI.Windows.UIMessage).TypeHandle);
+        private void StaticInitializer_138_TreeViewNode() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.TreeViewNode).TypeHandle);
+        private void StaticInitializer_139_IList() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>).TypeHandle);
+        private void MapAdd_0_XamlControlsResources(object instance, object key, object item)
+        {
+            var collection = (global::System.Collections.Generic.IDictionary<global::System.Object, global::System.Object>)instance;
+            var newKey = (global::System.Object)key;
+            var newItem = (global::System.Object)item;
+            collection.Add(newKey, newItem);
+        }
+        private void VectorAdd_38_IList(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::System.Object>)instance;
+            var newItem = (global::System.Object)item;
+            collection.Add(newItem);
+        }
+        private void VectorAdd_63_BehaviorCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.DependencyObject>)instance;
+            var newItem = (global::Microsoft.UI.Xaml.DependencyObject)item;
+            collection.Add(newItem);
+        }
+        private void VectorAdd_139_IList(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)instance;
+            var newItem = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)item;
+            collection.Add(newItem);
+        }
+
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember>();
+
+        private global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                if (_otherProviders == null)
+                {
+                    var otherProviders = new global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider>();
+                    global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider provider;
+                    try
+                    {
+                        provider = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlControlsXamlMetaDataProvider() as global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider;
+                        otherProviders.Add(provider);
+                    }
+                    catch (global::System.DllNotFoundException)
+                    {
+                        // No Windows runtime (the tests off Windows): WinUI's own provider is absent.
+                    }
+                    _otherProviders = otherProviders;
+                }
+                return _otherProviders;
+            }
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForName(string typeName)
+        {
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = null;
+            global::Microsoft.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach (global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                xamlType = xmp.GetXamlType(typeName);
+                if (xamlType != null)
+                {
+                    if (xamlType.IsConstructible)    // not Constructible means it might be a Return Type Stub
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForType(global::System.Type type)
+        {
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = null;
+            global::Microsoft.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach (global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                xamlType = xmp.GetXamlType(type);
+                if (xamlType != null)
+                {
+                    if (xamlType.IsConstructible)    // not Constructible means it might be a Return Type Stub
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
+
+        // Members are read off the type's own properties, or for an attached member
+        // off its static Get/Set methods, instead of one case per member.
+        private global::Microsoft.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
+        {
+            int dot = longMemberName.LastIndexOf('.');
+            int typeIndex = dot == -1 ? -1 : LookupTypeIndexByName(longMemberName.Substring(0, dot));
+            if (typeIndex == -1)
+            {
+                return null;
+            }
+            string targetTypeName = _typeNameTable[typeIndex];
+            string memberName = longMemberName.Substring(dot + 1);
+            const global::System.Reflection.BindingFlags flags = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.DeclaredOnly;
+            for (global::System.Type type = _typeTable[typeIndex]; type != null; type = type.BaseType)
+            {
+                global::GaltaLor.GaltaLor_XamlTypeInfo.XamlMember xamlMember = null;
+                global::System.Reflection.PropertyInfo property = type.GetProperty(memberName, flags);
+                global::System.Reflection.MethodInfo getMethod = type.GetMethod("Get" + memberName, flags & ~global::System.Reflection.BindingFlags.Instance);
+                if (property != null)
+                {
+                    xamlMember = new global::GaltaLor.GaltaLor_XamlTypeInfo.XamlMember(this, memberName, TypeNameOf(property.PropertyType));
+                    xamlMember.SetTargetTypeName(targetTypeName);
+                    xamlMember.Getter = instance => property.GetValue(instance);
+                    if (property.SetMethod != null && property.SetMethod.IsPublic)
+                    {
+                        xamlMember.Setter = (instance, value) => property.SetValue(instance, value);
+                    }
+                    else
+                    {
+                        xamlMember.SetIsReadOnly();
+                    }
+                }
+                else if (getMethod != null && getMethod.GetParameters().Length == 1)
+                {
+                    global::System.Reflection.MethodInfo setMethod = type.GetMethod("Set" + memberName, flags & ~global::System.Reflection.BindingFlags.Instance);
+                    xamlMember = new global::GaltaLor.GaltaLor_XamlTypeInfo.XamlMember(this, memberName, TypeNameOf(getMethod.ReturnType));
+                    xamlMember.SetTargetTypeName(TypeNameOf(getMethod.GetParameters()[0].ParameterType));
+                    xamlMember.SetIsAttachable();
+                    xamlMember.Getter = instance => getMethod.Invoke(null, new object[] { instance });
+                    if (setMethod != null)
+                    {
+                        xamlMember.Setter = (instance, value) => setMethod.Invoke(null, new object[] { instance, value });
+                    }
+                    else
+                    {
+                        xamlMember.SetIsReadOnly();
+                    }
+                }
+                if (xamlMember != null)
+                {
+                    if (type.GetProperty(memberName + "Property", flags & ~global::System.Reflection.BindingFlags.Instance) != null)
+                    {
+                        xamlMember.SetIsDependencyProperty();
+                    }
+                    return xamlMember;
+                }
+            }
+            return null;
+        }
+
+        private string TypeNameOf(global::System.Type type)
+        {
+            int typeIndex = LookupTypeIndexByType(type);
+            return typeIndex != -1 ? _typeNameTable[typeIndex] : type.FullName;
+        }
+    }
+
+    /// <summary>
+    /// Main class for providing metadata for the app or library
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public sealed partial class XamlMetaDataProvider : global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::GaltaLor.GaltaLor_XamlTypeInfo.XamlTypeInfoProvider _provider = null;
+
+        private global::GaltaLor.GaltaLor_XamlTypeInfo.XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if (_provider == null)
+                {
+                    _provider = new global::GaltaLor.GaltaLor_XamlTypeInfo.XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+
+        /// <summary>
+        /// GetXamlType(Type)
+        /// </summary>
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        /// <summary>
+        /// GetXamlType(String)
+        /// </summary>
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+
+        /// <summary>
+        /// GetXmlnsDefinitions()
+        /// </summary>
+        public global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions()
+        {
+            return new global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[0];
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal partial class XamlSystemBaseType : global::Microsoft.UI.Xaml.Markup.IXamlType
+    {
+        string _fullName;
+        global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public global::System.Type UnderlyingType
+        {
+            get
+            {
+                return _underlyingType;
+            }
+        }
+
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType BaseType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name) { throw new global::System.NotImplementedException(); }
+        virtual public bool IsArray { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsCollection { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsConstructible { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsDictionary { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsMarkupExtension { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsBindable { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsReturnTypeStub { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsLocalType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType ItemType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType KeyType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType BoxedType { get { throw new global::System.NotImplementedException(); } }
+        virtual public object ActivateInstance() { throw new global::System.NotImplementedException(); }
+        virtual public void AddToMap(object instance, object key, object item)  { throw new global::System.NotImplementedException(); }
+        virtual public void AddToVector(object instance, object item)  { throw new global::System.NotImplementedException(); }
+        virtual public void RunInitializer()   { throw new global::System.NotImplementedException(); }
+        virtual public object CreateFromString(string input)   { throw new global::System.NotImplementedException(); }
+    }
+
+    internal delegate object Activator();
+    internal delegate void StaticInitializer();
+    internal delegate void AddToCollection(object instance, object item);
+    internal delegate void AddToDictionary(object instance, object key, object item);
+    internal delegate object CreateFromStringMethod(string args);
+    internal delegate object BoxInstanceMethod(object instance);
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal partial class XamlUserType : global::GaltaLor.GaltaLor_XamlTypeInfo.XamlSystemBaseType
+        , global::Microsoft.UI.Xaml.Markup.IXamlType
+    {
+        global::GaltaLor.GaltaLor_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        global::Microsoft.UI.Xaml.Markup.IXamlType _baseType;
+        global::Microsoft.UI.Xaml.Markup.IXamlType _boxedType;
+        bool _isArray;
+        bool _isMarkupExtension;
+        bool _isBindable;
+        bool _isReturnTypeStub;
+        bool _isLocalType;
+
+        string _contentPropertyName;
+        string _itemTypeName;
+        string _keyTypeName;
+        global::System.Collections.Generic.Dictionary<string, string> _memberNames;
+        global::System.Collections.Generic.Dictionary<string, object> _enumValues;
+
+        public XamlUserType(global::GaltaLor.GaltaLor_XamlTypeInfo.XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Microsoft.UI.Xaml.Markup.IXamlType baseType)
+            :base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        // --- Interface methods ----
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+        override public bool IsArray { get { return _isArray; } }
+        override public bool IsCollection { get { return (CollectionAdd != null); } }
+        override public bool IsConstructible { get { return (Activator != null); } }
+        override public bool IsDictionary { get { return (DictionaryAdd != null); } }
+        override public bool IsMarkupExtension { get { return _isMarkupExtension; } }
+        override public bool IsBindable { get { return _isBindable; } }
+        override public bool IsReturnTypeStub { get { return _isReturnTypeStub; } }
+        override public bool IsLocalType { get { return _isLocalType; } }
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType BoxedType { get { return _boxedType; } }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty
+        {
+            get { return _provider.GetMemberByLongName(_contentPropertyName); }
+        }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType ItemType
+        {
+            get { return _provider.GetXamlTypeByName(_itemTypeName); }
+        }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType KeyType
+        {
+            get { return _provider.GetXamlTypeByName(_keyTypeName); }
+        }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            if (_memberNames == null)
+            {
+                return null;
+            }
+            string longName;
+            if (_memberNames.TryGetValue(name, out longName))
+            {
+                return _provider.GetMemberByLongName(longName);
+            }
+            return null;
+        }
+
+        override public object ActivateInstance()
+        {
+            return Activator(); 
+        }
+
+        override public void AddToMap(object instance, object key, object item) 
+        {
+            DictionaryAdd(instance, key, item);
+        }
+
+        override public void AddToVector(object instance, object item)
+        {
+            CollectionAdd(instance, item);
+        }
+
+        override public void RunInitializer() 
+        {
+            StaticInitializer();
+        }
+
+        override public object CreateFromString(string input)
+        {
+            if (BoxedType != null)
+            {
+                return BoxInstance(BoxedType.CreateFromString(input));
+            }
+
+            if (CreateFromStringMethod != null)
+            {
+                return this.CreateFromStringMethod(input);
+            }
+            else if (_enumValues != null)
+            {
+                long value = 0;
+
+                string[] valueParts = input.Split(',');
+
+                foreach (string valuePart in valueParts) 
+                {
+                    object partValue;
+                    long enumFieldValue = 0;
+                    try
+                    {
+                        if (_enumValues.TryGetValue(valuePart.Trim(), out partValue))
+                        {
+                            enumFieldValue = global::System.Convert.ToInt64(partValue);
+                        }
+                        else
+                        {
+                            try
+                            {
+                                enumFieldValue = global::System.Convert.ToInt64(valuePart.Trim());
+                            }
+                            catch( global::System.FormatException )
+                            {
+                                partValue = null;
+                                foreach( string key in _enumValues.Keys )
+                                {
+                                    if( string.Compare(valuePart.Trim(), key, global::System.StringComparison.OrdinalIgnoreCase) == 0 )
+                                    {
+                                        partValue = _enumValues[key];
+                                        break;
+                                    }
+                                }
+                                enumFieldValue = global::System.Convert.ToInt64(partValue ?? throw new global::System.FormatException());
+                            }
+                        }
+                        value |= enumFieldValue; 
+                    }
+                    catch( global::System.FormatException )
+                    {
+                        throw new global::System.ArgumentException(input, FullName);
+                    }
+                }
+
+                return global::System.Enum.ToObject(UnderlyingType, value);
+            }
+            throw new global::System.ArgumentException(input, FullName);
+        }
+
+        // --- End of Interface methods
+
+        public global::GaltaLor.GaltaLor_XamlTypeInfo.Activator Activator { get; set; }
+        public global::GaltaLor.GaltaLor_XamlTypeInfo.StaticInitializer StaticInitializer { get; set; }
+        public global::GaltaLor.GaltaLor_XamlTypeInfo.AddToCollection CollectionAdd { get; set; }
+        public global::GaltaLor.GaltaLor_XamlTypeInfo.AddToDictionary DictionaryAdd { get; set; }
+        public global::GaltaLor.GaltaLor_XamlTypeInfo.CreateFromStringMethod CreateFromStringMethod {get; set; }
+        public global::GaltaLor.GaltaLor_XamlTypeInfo.BoxInstanceMethod BoxInstance {get; set; }
+
+        public void SetContentPropertyName(string contentPropertyName)
+        {
+            _contentPropertyName = contentPropertyName;
+        }
+
+        public void SetIsArray()
+        {
+            _isArray = true; 
+        }
+
+        public void SetIsMarkupExtension()
+        {
+            _isMarkupExtension = true;
+        }
+
+        public void SetIsBindable()
+        {
+            _isBindable = true;
+        }
+
+        public void SetIsReturnTypeStub()
+        {
+            _isReturnTypeStub = true;
+        }
+
+        public void SetIsLocalType()
+        {
+            _isLocalType = true;
+        }
+
+        public void SetItemTypeName(string itemTypeName)
+        {
+            _itemTypeName = itemTypeName;
+        }
+
+        public void SetKeyTypeName(string keyTypeName)
+        {
+            _keyTypeName = keyTypeName;
+        }
+
+        public void SetBoxedType(global::Microsoft.UI.Xaml.Markup.IXamlType boxedType)
+        {
+            _boxedType = boxedType;
+        }
+
+        public object BoxType<T>(object instance) where T: struct
+        {
+            T unwrapped = (T)instance;
+            return new global::System.Nullable<T>(unwrapped);
+        }
+
+        public void AddMemberName(string shortName)
+        {
+            if(_memberNames == null)
+            {
+                _memberNames =  new global::System.Collections.Generic.Dictionary<string,string>();
+            }
+            _memberNames.Add(shortName, FullName + "." + shortName);
+        }
+
+        public void AddEnumValue(string name, object value)
+        {
+            if (_enumValues == null)
+            {
+                _enumValues = new global::System.Collections.Generic.Dictionary<string, object>();
+            }
+            _enumValues.Add(name, value);
+        }
+    }
+
+    internal delegate object Getter(object instance);
+    internal delegate void Setter(object instance, object value);
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal partial class XamlMember : global::Microsoft.UI.Xaml.Markup.IXamlMember
+    {
+        global::GaltaLor.GaltaLor_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        string _name;
+        bool _isAttachable;
+        bool _isDependencyProperty;
+        bool _isReadOnly;
+
+        string _typeName;
+        string _targetTypeName;
+
+        public XamlMember(global::GaltaLor.GaltaLor_XamlTypeInfo.XamlTypeInfoProvider provider, string name, string typeName)
+        {
+            _name = name;
+            _typeName = typeName;
+            _provider = provider;
+        }
+
+        public string Name { get { return _name; } }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType Type
+        {
+            get { return _provider.GetXamlTypeByName(_typeName); }
+        }
+
+        public void SetTargetTypeName(string targetTypeName)
+        {
+            _targetTypeName = targetTypeName;
+        }
+        public global::Microsoft.UI.Xaml.Markup.IXamlType TargetType
+        {
+            get { return _provider.GetXamlTypeByName(_targetTypeName); }
+        }
+
+        public void SetIsAttachable() { _isAttachable = true; }
+        public bool IsAttachable { get { return _isAttachable; } }
+
+        public void SetIsDependencyProperty() { _isDependencyProperty = true; }
+        public bool IsDependencyProperty { get { return _isDependencyProperty; } }
+
+        public void SetIsReadOnly() { _isReadOnly = true; }
+        public bool IsReadOnly { get { return _isReadOnly; } }
+
+        public global::GaltaLor.GaltaLor_XamlTypeInfo.Getter Getter { get; set; }
+        public object GetValue(object instance)
+        {
+            if (Getter != null)
+                return Getter(instance);
+            else
+                throw new global::System.InvalidOperationException("GetValue");
+        }
+
+        public global::GaltaLor.GaltaLor_XamlTypeInfo.Setter Setter { get; set; }
+        public void SetValue(object instance, object value)
+        {
+            if (Setter != null)
+                Setter(instance, value);
+            else
+                throw new global::System.InvalidOperationException("SetValue");
+        }
     }
 }
 

@@ -1,0 +1,27 @@
+using GaltaLor.UI.Windows;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Markup;
+
+namespace GaltaLor
+{
+    public partial class App : Application, IXamlMetadataProvider
+    {
+        private readonly GaltaLor_XamlTypeInfo.XamlMetaDataProvider _metadata = new GaltaLor_XamlTypeInfo.XamlMetaDataProvider();
+
+        public static MainWindow MainWindow { get; private set; }
+
+        protected override void OnLaunched(LaunchActivatedEventArgs args)
+        {
+            Resources.MergedDictionaries.Add(new XamlControlsResources());
+            MainWindow = new MainWindow();
+            MainWindow.Activate();
+        }
+
+        public IXamlType GetXamlType(Type type) => _metadata.GetXamlType(type);
+
+        public IXamlType GetXamlType(string fullName) => _metadata.GetXamlType(fullName);
+
+        public XmlnsDefinition[] GetXmlnsDefinitions() => _metadata.GetXmlnsDefinitions();
+    }
+}

@@ -1,0 +1,9 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace GaltaLor.Controls
+{
+    public sealed class FeedEntry : UserControl
+    {
+        public string ContentData { get; set; }
+    }
+}

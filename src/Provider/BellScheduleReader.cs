@@ -1,0 +1,6 @@
+namespace GaltaLor.Provider
+{
+    public class BellScheduleReader
+    {
+    }
+}

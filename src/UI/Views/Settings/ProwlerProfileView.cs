@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace GaltaLor.UI.Views.Settings
+{
+    public sealed class ProwlerProfileView : Page
+    {
+    }
+}
