@@ -1,3 +1,4 @@
+using GaltaLor.Provider;
 using GaltaLor.UI.Windows;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -8,6 +9,9 @@ namespace GaltaLor
     public partial class App : Application, IXamlMetadataProvider
     {
         private readonly GaltaLor_XamlTypeInfo.XamlMetaDataProvider _metadata = new GaltaLor_XamlTypeInfo.XamlMetaDataProvider();
+
+        /// <summary>The one client of the school's server, for every view.</summary>
+        public static ServerClient Client { get; } = new ServerClient(ServerClient.Setting("ServerUrl"));
 
         public static MainWindow MainWindow { get; private set; }
 
