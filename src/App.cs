@@ -13,6 +13,8 @@ namespace GaltaLor
         /// <summary>The one client of the school's server, for every view.</summary>
         public static ServerClient Client { get; } = new ServerClient(ServerClient.Setting("ServerUrl"));
 
+        public static UserSettings Settings { get; } = UserSettings.Load();
+
         public static MainWindow MainWindow { get; private set; }
 
         protected override void OnLaunched(LaunchActivatedEventArgs args)

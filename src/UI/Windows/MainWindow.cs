@@ -1,3 +1,4 @@
+using GaltaLor.UI.Views;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 
@@ -9,7 +10,11 @@ namespace GaltaLor.UI.Windows
         {
             Title = "GaltaLor";
             SystemBackdrop = new MicaBackdrop();
-            Content = new GaltaLor.UI.Views.MainView();
+            Content = View;
+            AppWindow.Resize(new global::Windows.Graphics.SizeInt32(360, 180));
+            Closed += (sender, args) => View.QuitCommand.Execute(null);
         }
+
+        public MainView View { get; } = new MainView();
     }
 }

@@ -1,0 +1,28 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace GaltaLor.Provider
+{
+    /// <summary>The user's choices, kept as JSON in the local application data folder.</summary>
+    public class UserSettings
+    {
+        public int LunchGroup { get; set; }
+
+        [JsonIgnore]
+        public string FilePath { get; private set; }
+
+        public static UserSettings Load(string filePath = null)
+        {
+            filePath ??= Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GaltaLor", "settings.json");
+            var settings = File.Exists(filePath) ? JsonSerializer.Deserialize<UserSettings>(File.ReadAllText(filePath)) : new UserSettings();
+            settings.FilePath = filePath;
+            return settings;
+        }
+
+        public void Save()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+            File.WriteAllText(FilePath, JsonSerializer.Serialize(this));
+        }
+    }
+}
