@@ -21,7 +21,20 @@ namespace GaltaLor
         {
             Resources.MergedDictionaries.Add(new XamlControlsResources());
             MainWindow = new MainWindow();
+            ApplyTheme();
             MainWindow.Activate();
+        }
+
+        /// <summary>Applies the saved theme to the content of both windows.</summary>
+        public static void ApplyTheme()
+        {
+            foreach (Window window in new Window[] { MainWindow, MainWindow.View.SettingsWindow })
+            {
+                if (window?.Content is FrameworkElement content)
+                {
+                    content.RequestedTheme = Settings.Theme;
+                }
+            }
         }
 
         public IXamlType GetXamlType(Type type) => _metadata.GetXamlType(type);

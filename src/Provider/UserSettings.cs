@@ -8,6 +8,8 @@ namespace GaltaLor.Provider
     {
         public int LunchGroup { get; set; }
 
+        public Microsoft.UI.Xaml.ElementTheme Theme { get; set; }
+
         [JsonIgnore]
         public string FilePath { get; private set; }
 

@@ -1,4 +1,5 @@
 using GaltaLor.Provider;
+using Microsoft.UI.Xaml;
 using Xunit;
 
 namespace GaltaLor.Tests
@@ -10,12 +11,14 @@ namespace GaltaLor.Tests
         {
             string filePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "GaltaLor", "settings.json");
             var settings = UserSettings.Load(filePath);
-            Assert.Equal(0, settings.LunchGroup);
+            Assert.Equal((0, ElementTheme.Default), (settings.LunchGroup, settings.Theme));
 
             settings.LunchGroup = 1;
+            settings.Theme = ElementTheme.Dark;
             settings.Save();
 
-            Assert.Equal(1, UserSettings.Load(filePath).LunchGroup);
+            var next = UserSettings.Load(filePath);
+            Assert.Equal((1, ElementTheme.Dark), (next.LunchGroup, next.Theme));
         }
     }
 }

@@ -1,11 +1,166 @@
+using System.Runtime.InteropServices.WindowsRuntime;
+using GaltaLor.UI.Views.Settings;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Imaging;
+using Windows.Storage.Streams;
 
 namespace GaltaLor.UI.Views
 {
+    /// <summary>The settings window's content: a page per navigation item, and the account area in the pane's footer.</summary>
     public sealed class SettingsView : UserControl
     {
-        public int UnreadAnnouncementCount { get; set; }
-        public bool IsAuthenticated { get; set; }
-        public string UserRole { get; set; }
+        private readonly Frame _frame = new Frame();
+        private readonly InfoBadge _unreadBadge = new InfoBadge { Visibility = Visibility.Collapsed };
+        private readonly PersonPicture _picture = new PersonPicture { Width = 64, Height = 64 };
+        private readonly TextBlock _userName = new TextBlock { HorizontalAlignment = HorizontalAlignment.Center };
+        private readonly TextBlock _userRole = new TextBlock { HorizontalAlignment = HorizontalAlignment.Center, Opacity = 0.7 };
+        private readonly Button _login = new Button { Content = "Log in", HorizontalAlignment = HorizontalAlignment.Stretch };
+        private readonly Button _logout = new Button { Content = "Log out", HorizontalAlignment = HorizontalAlignment.Stretch };
+        private int _unreadAnnouncementCount;
+        private bool _isAuthenticated;
+
+        public SettingsView()
+        {
+            var navigation = new NavigationView
+            {
+                Content = _frame,
+                IsSettingsVisible = false,
+                IsBackButtonVisible = NavigationViewBackButtonVisible.Collapsed,
+                MenuItems =
+                {
+                    Item("Bell schedule", Symbol.Clock, typeof(BellView)),
+                    Item("Lunch", Symbol.Shop, typeof(LunchView)),
+                    Item("Personalization", Symbol.Edit, typeof(PersonalizationView)),
+                    Item("Livestream", Symbol.Video, typeof(Livestream)),
+                    Item("Announcements", Symbol.Message, typeof(AnnouncementsView), _unreadBadge),
+                    Item("Prowler", Symbol.People, typeof(ProwlerView)),
+                },
+                PaneFooter = new StackPanel { Padding = new Thickness(12), Spacing = 6, Children = { _picture, _userName, _userRole, _login, _logout } },
+            };
+            navigation.SelectionChanged += (sender, args) => Show((Type)((NavigationViewItem)args.SelectedItem).Tag);
+            navigation.SelectedItem = navigation.MenuItems[0];
+            _login.Click += async (sender, args) =>
+            {
+                if (await ShowFormAsync("Log in", new LoginView()))
+                {
+                    await ShowAccountAsync();
+                }
+            };
+            _logout.Click += async (sender, args) =>
+            {
+                await App.Client.LogoutAsync();
+                await ShowAccountAsync();
+            };
+            Content = navigation;
+            Loaded += async (sender, args) => await ShowAccountAsync();
+        }
+
+        public int UnreadAnnouncementCount
+        {
+            get => _unreadAnnouncementCount;
+            set
+            {
+                _unreadAnnouncementCount = value;
+                _unreadBadge.Value = value;
+                _unreadBadge.Visibility = value > 0 ? Visibility.Visible : Visibility.Collapsed;
+            }
+        }
+
+        public bool IsAuthenticated
+        {
+            get => _isAuthenticated;
+            set
+            {
+                _isAuthenticated = value;
+                _login.Visibility = value ? Visibility.Collapsed : Visibility.Visible;
+                _logout.Visibility = value ? Visibility.Visible : Visibility.Collapsed;
+            }
+        }
+
+        public string UserRole
+        {
+            get => _userRole.Text;
+            set => _userRole.Text = value ?? "";
+        }
+
+        /// <summary>The user's picture, or null when the user has none.</summary>
+        internal static async Task<ImageSource> LoadPictureAsync(int userId)
+        {
+            byte[] png = await App.Client.GetPictureAsync(userId);
+            if (png == null)
+            {
+                return null;
+            }
+            using var stream = new InMemoryRandomAccessStream();
+            await stream.WriteAsync(png.AsBuffer());
+            stream.Seek(0);
+            var bitmap = new BitmapImage();
+            await bitmap.SetSourceAsync(stream);
+            return bitmap;
+        }
+
+        private static NavigationViewItem Item(string text, Symbol symbol, Type page, InfoBadge badge = null) =>
+            new NavigationViewItem { Content = text, Icon = new SymbolIcon(symbol), Tag = page, InfoBadge = badge };
+
+        private void Show(Type page)
+        {
+            if (page == typeof(AnnouncementsView))
+            {
+                _frame.Content = new AnnouncementsView();
+            }
+            else
+            {
+                _frame.Navigate(page);
+            }
+        }
+
+        private async Task ShowAccountAsync()
+        {
+            var user = App.Client.User;
+            IsAuthenticated = user != null;
+            UserRole = user?.Role;
+            _userName.Text = user?.Username ?? "Not logged in";
+            _picture.DisplayName = user?.Username ?? "";
+            _picture.ProfilePicture = user == null ? null : await LoadPictureAsync(user.Id);
+        }
+
+        /// <summary>Shows the form in a dialog; its primary button sends it, and a refusal keeps the dialog open with the server's message.</summary>
+        private async Task<bool> ShowFormAsync(string title, UserControl form)
+        {
+            var view = (IFormView)form;
+            var dialog = new ContentDialog
+            {
+                XamlRoot = XamlRoot,
+                RequestedTheme = ActualTheme,
+                Title = title,
+                Content = form,
+                PrimaryButtonText = title,
+                CloseButtonText = "Cancel",
+                DefaultButton = ContentDialogButton.Primary,
+            };
+            dialog.PrimaryButtonClick += async (sender, args) =>
+            {
+                var deferral = args.GetDeferral();
+                view.Error = null;
+                view.ShowingLoading = true;
+                try
+                {
+                    await view.SubmitAsync();
+                }
+                catch (HttpRequestException e)
+                {
+                    view.Error = e.Message;
+                    args.Cancel = true;
+                }
+                finally
+                {
+                    view.ShowingLoading = false;
+                    deferral.Complete();
+                }
+            };
+            return await dialog.ShowAsync() == ContentDialogResult.Primary;
+        }
     }
 }
