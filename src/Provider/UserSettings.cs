@@ -10,6 +10,9 @@ namespace GaltaLor.Provider
 
         public Microsoft.UI.Xaml.ElementTheme Theme { get; set; }
 
+        /// <summary>The date of the newest announcement the user has seen.</summary>
+        public DateTime LastAnnouncementRead { get; set; }
+
         [JsonIgnore]
         public string FilePath { get; private set; }
 
@@ -19,6 +22,16 @@ namespace GaltaLor.Provider
             var settings = File.Exists(filePath) ? JsonSerializer.Deserialize<UserSettings>(File.ReadAllText(filePath)) : new UserSettings();
             settings.FilePath = filePath;
             return settings;
+        }
+
+        /// <summary>How many of the announcements are newer than the last one read.</summary>
+        public int CountUnread(IEnumerable<Announcement> announcements) => announcements.Count(a => a.Date > LastAnnouncementRead);
+
+        /// <summary>Marks the announcements read, and saves.</summary>
+        public void MarkRead(IEnumerable<Announcement> announcements)
+        {
+            LastAnnouncementRead = announcements.Select(a => a.Date).Append(LastAnnouncementRead).Max();
+            Save();
         }
 
         public void Save()

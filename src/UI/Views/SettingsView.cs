@@ -18,6 +18,8 @@ namespace GaltaLor.UI.Views
         private readonly TextBlock _userRole = new TextBlock { HorizontalAlignment = HorizontalAlignment.Center, Opacity = 0.7 };
         private readonly Button _login = new Button { Content = "Log in", HorizontalAlignment = HorizontalAlignment.Stretch };
         private readonly Button _logout = new Button { Content = "Log out", HorizontalAlignment = HorizontalAlignment.Stretch };
+        private readonly Button _changePicture = new Button { Content = "Change picture", HorizontalAlignment = HorizontalAlignment.Stretch };
+        private readonly Button _newPost = new Button { Content = "New post", HorizontalAlignment = HorizontalAlignment.Stretch };
         private int _unreadAnnouncementCount;
         private bool _isAuthenticated;
 
@@ -37,7 +39,7 @@ namespace GaltaLor.UI.Views
                     Item("Announcements", Symbol.Message, typeof(AnnouncementsView), _unreadBadge),
                     Item("Prowler", Symbol.People, typeof(ProwlerView)),
                 },
-                PaneFooter = new StackPanel { Padding = new Thickness(12), Spacing = 6, Children = { _picture, _userName, _userRole, _login, _logout } },
+                PaneFooter = new StackPanel { Padding = new Thickness(12), Spacing = 6, Children = { _picture, _userName, _userRole, _login, _newPost, _changePicture, _logout } },
             };
             navigation.SelectionChanged += (sender, args) => Show((Type)((NavigationViewItem)args.SelectedItem).Tag);
             navigation.SelectedItem = navigation.MenuItems[0];
@@ -53,8 +55,26 @@ namespace GaltaLor.UI.Views
                 await App.Client.LogoutAsync();
                 await ShowAccountAsync();
             };
+            _newPost.Click += async (sender, args) =>
+            {
+                if (await ShowFormAsync("New post", new PostView()) && _frame.Content is ProwlerView feed)
+                {
+                    await feed.LoadAsync();
+                }
+            };
+            _changePicture.Click += async (sender, args) =>
+            {
+                if (await ShowFormAsync("Change picture", new PfpUploadView()))
+                {
+                    await ShowAccountAsync();
+                }
+            };
             Content = navigation;
-            Loaded += async (sender, args) => await ShowAccountAsync();
+            Loaded += async (sender, args) =>
+            {
+                await ShowAccountAsync();
+                await CountUnreadAsync();
+            };
         }
 
         public int UnreadAnnouncementCount
@@ -75,7 +95,7 @@ namespace GaltaLor.UI.Views
             {
                 _isAuthenticated = value;
                 _login.Visibility = value ? Visibility.Collapsed : Visibility.Visible;
-                _logout.Visibility = value ? Visibility.Visible : Visibility.Collapsed;
+                _logout.Visibility = _newPost.Visibility = _changePicture.Visibility = value ? Visibility.Visible : Visibility.Collapsed;
             }
         }
 
@@ -108,11 +128,25 @@ namespace GaltaLor.UI.Views
         {
             if (page == typeof(AnnouncementsView))
             {
-                _frame.Content = new AnnouncementsView();
+                var announcements = new AnnouncementsView();
+                announcements.Read += (sender, args) => UnreadAnnouncementCount = 0;
+                _frame.Content = announcements;
             }
             else
             {
                 _frame.Navigate(page);
+            }
+        }
+
+        private async Task CountUnreadAsync()
+        {
+            try
+            {
+                UnreadAnnouncementCount = App.Settings.CountUnread(await App.Client.GetAnnouncementsAsync());
+            }
+            catch (HttpRequestException)
+            {
+                // The Announcements page shows why they can't be had.
             }
         }
 

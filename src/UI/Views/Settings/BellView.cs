@@ -8,7 +8,7 @@ namespace GaltaLor.UI.Views.Settings
         public BellView()
         {
             var main = App.MainWindow.View;
-            Content = Layout.Column(main.Reader?.Schedule.Name ?? "Bell schedule", out var body);
+            Content = PageLayout.Column(main.Reader?.Schedule.Name ?? "Bell schedule", out var body);
             if (main.Reader == null)
             {
                 body.Children.Add(new TextBlock { Text = "Today's schedule is not loaded." });

@@ -23,7 +23,7 @@ namespace GaltaLor.UI.Views.Settings
                     App.Settings.Save();
                 }
             };
-            Content = Layout.Column("Lunch", out var body);
+            Content = PageLayout.Column("Lunch", out var body);
             body.Children.Add(groups.Count > 0 ? choice : new TextBlock { Text = "Today has no lunch groups." });
         }
     }

@@ -18,7 +18,7 @@ namespace GaltaLor.UI.Views.Settings
                 App.Settings.Save();
                 App.ApplyTheme();
             };
-            Content = Layout.Column("Personalization", out var body);
+            Content = PageLayout.Column("Personalization", out var body);
             body.Children.Add(choice);
         }
     }
