@@ -42,7 +42,6 @@ namespace GaltaLor.UI.Views
                 PaneFooter = new StackPanel { Padding = new Thickness(12), Spacing = 6, Children = { _picture, _userName, _userRole, _login, _newPost, _changePicture, _logout } },
             };
             navigation.SelectionChanged += (sender, args) => Show((Type)((NavigationViewItem)args.SelectedItem).Tag);
-            navigation.SelectedItem = navigation.MenuItems[0];
             _login.Click += async (sender, args) =>
             {
                 if (await ShowFormAsync("Log in", new LoginView()))
@@ -72,6 +71,7 @@ namespace GaltaLor.UI.Views
             Content = navigation;
             Loaded += async (sender, args) =>
             {
+                navigation.SelectedItem = navigation.MenuItems[0];
                 await ShowAccountAsync();
                 await CountUnreadAsync();
             };
