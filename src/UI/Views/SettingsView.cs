@@ -150,6 +150,7 @@ namespace GaltaLor.UI.Views
             }
         }
 
+        /// <summary>Shows the logged-in user (or none) in the account area; an open feed follows, for its Delete buttons.</summary>
         private async Task ShowAccountAsync()
         {
             var user = App.Client.User;
@@ -158,6 +159,10 @@ namespace GaltaLor.UI.Views
             _userName.Text = user?.Username ?? "Not logged in";
             _picture.DisplayName = user?.Username ?? "";
             _picture.ProfilePicture = user == null ? null : await LoadPictureAsync(user.Id);
+            if (_frame.Content is ProwlerView feed)
+            {
+                await feed.LoadAsync();
+            }
         }
 
         /// <summary>Shows the form in a dialog; its primary button sends it, and a refusal keeps the dialog open with the server's message.</summary>
