@@ -65,9 +65,13 @@ namespace H.NotifyIcon
 
         public static void SetParentTaskbarIcon(DependencyObject element, TaskbarIcon value) => Parents.AddOrUpdate(element, value);
 
-        /// <summary>Creates the tray icon with its tooltip, icon and the items of its MenuFlyout as the native menu.</summary>
+        /// <summary>
+        /// Creates the tray icon with its tooltip, icon and the items of its MenuFlyout as the native menu;
+        /// the icon runs on a thread of its own, so a chosen item's command is run on this element's UI thread.
+        /// </summary>
         public void ForceCreate()
         {
+            var dispatcherQueue = DispatcherQueue;
             _trayIcon = new TrayIconWithContextMenu(Id)
             {
                 ToolTip = ToolTipText ?? "",
@@ -77,7 +81,7 @@ namespace H.NotifyIcon
             {
                 foreach (var item in menu.Items.OfType<MenuFlyoutItem>())
                 {
-                    _trayIcon.ContextMenu.Items.Add(new PopupMenuItem(item.Text, (sender, args) => item.Command?.Execute(item.CommandParameter)));
+                    _trayIcon.ContextMenu.Items.Add(new PopupMenuItem(item.Text, (sender, args) => dispatcherQueue.TryEnqueue(() => item.Command?.Execute(item.CommandParameter))));
                 }
             }
             _trayIcon.Create();

@@ -16,6 +16,7 @@ namespace GaltaLor.UI.Views
         private readonly TaskbarIcon _trayIcon = new TaskbarIcon { ToolTipText = "GaltaLor" };
         private readonly DispatcherTimer _timer = new DispatcherTimer { Interval = TimeSpan.FromSeconds(1) };
         private int _lunchOffset = App.Settings.LunchGroup;
+        private DateTime _scheduleDate;
 
         public MainView()
         {
@@ -31,7 +32,17 @@ namespace GaltaLor.UI.Views
                 Items = { new MenuFlyoutItem { Text = "Settings", Command = SettingsCommand }, new MenuFlyoutItem { Text = "Quit", Command = QuitCommand } },
             };
             _trayIcon.ForceCreate();
-            _timer.Tick += (sender, args) => ShowStatus();
+            _timer.Tick += async (sender, args) =>
+            {
+                if (DateTime.Today == _scheduleDate)
+                {
+                    ShowStatus();
+                    return;
+                }
+                _timer.Stop();
+                Reader = null;
+                await LoadScheduleAsync();
+            };
             Loaded += async (sender, args) => await LoadScheduleAsync();
         }
 
@@ -57,6 +68,7 @@ namespace GaltaLor.UI.Views
         {
             try
             {
+                _scheduleDate = DateTime.Today;
                 Reader = new BellScheduleReader(await App.Client.GetTodayAsync());
                 ShowStatus();
                 _timer.Start();

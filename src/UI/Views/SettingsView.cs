@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices.WindowsRuntime;
 using GaltaLor.UI.Views.Settings;
+using GaltaLor.UI.Windows;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
@@ -51,7 +52,14 @@ namespace GaltaLor.UI.Views
             };
             _logout.Click += async (sender, args) =>
             {
-                await App.Client.LogoutAsync();
+                try
+                {
+                    await App.Client.LogoutAsync();
+                }
+                catch (HttpRequestException e)
+                {
+                    new UIMessage { MsgTitle = "You could not be logged out", Message = e.Message }.Show();
+                }
                 await ShowAccountAsync();
             };
             _newPost.Click += async (sender, args) =>
@@ -158,7 +166,14 @@ namespace GaltaLor.UI.Views
             UserRole = user?.Role;
             _userName.Text = user?.Username ?? "Not logged in";
             _picture.DisplayName = user?.Username ?? "";
-            _picture.ProfilePicture = user == null ? null : await LoadPictureAsync(user.Id);
+            try
+            {
+                _picture.ProfilePicture = user == null ? null : await LoadPictureAsync(user.Id);
+            }
+            catch (HttpRequestException)
+            {
+                _picture.ProfilePicture = null;
+            }
             if (_frame.Content is ProwlerView feed)
             {
                 await feed.LoadAsync();
