@@ -305,7 +305,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 31:  // GaltaLor.Controls.MainView
+                    case 31:  // GaltaLor.UI.Views.MainView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_31_MainView);
@@ -319,7 +319,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 32:  // GaltaLor.Types.BellScheduleReader
+                    case 32:  // GaltaLor.Provider.BellScheduleReader
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                             userType.StaticInitializer = StaticInitializer_32_BellScheduleReader;
@@ -752,7 +752,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 74:  // GaltaLor.Controls.SettingsView
+                    case 74:  // GaltaLor.UI.Views.SettingsView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_74_SettingsView);
@@ -801,7 +801,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 79:  // GaltaLor.Controls.AnnouncementsView
+                    case 79:  // GaltaLor.UI.Views.Settings.AnnouncementsView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_79_AnnouncementsView);
@@ -813,7 +813,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 80:  // GaltaLor.Pages.BellView
+                    case 80:  // GaltaLor.UI.Views.Settings.BellView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_80_BellView);
@@ -829,7 +829,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 82:  // GaltaLor.Pages.Livestream
+                    case 82:  // GaltaLor.UI.Views.Settings.Livestream
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_82_Livestream);
@@ -839,7 +839,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 83:  // GaltaLor.Controls.LoginView
+                    case 83:  // GaltaLor.UI.Views.Settings.LoginView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_83_LoginView);
@@ -853,7 +853,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 84:  // GaltaLor.Pages.LunchView
+                    case 84:  // GaltaLor.UI.Views.Settings.LunchView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_84_LunchView);
@@ -1038,7 +1038,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 99:  // GaltaLor.Pages.PersonalizationView
+                    case 99:  // GaltaLor.UI.Views.Settings.PersonalizationView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_99_PersonalizationView);
@@ -1111,7 +1111,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 106:  // GaltaLor.Controls.PfpUploadView
+                    case 106:  // GaltaLor.UI.Views.Settings.PfpUploadView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_106_PfpUploadView);
@@ -1133,7 +1133,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 108:  // GaltaLor.Controls.PostView
+                    case 108:  // GaltaLor.UI.Views.Settings.PostView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_108_PostView);
@@ -1146,7 +1146,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 109:  // GaltaLor.Pages.ProwlerProfileView
+                    case 109:  // GaltaLor.UI.Views.Settings.ProwlerProfileView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_109_ProwlerProfileView);
@@ -1156,7 +1156,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 110:  // GaltaLor.Pages.ProwlerView
+                    case 110:  // GaltaLor.UI.Views.Settings.ProwlerView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_110_ProwlerView);
@@ -1214,7 +1214,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 116:  // GaltaLor.Pages.WebView
+                    case 116:  // GaltaLor.UI.Views.Settings.WebView
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_116_WebView);
@@ -1224,7 +1224,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 117:  // GaltaLor.Views.MainWindow
+                    case 117:  // GaltaLor.UI.Windows.MainWindow
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Window"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_117_MainWindow);
@@ -1266,7 +1266,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 122:  // GaltaLor.Views.SettingsWindow
+                    case 122:  // GaltaLor.UI.Windows.SettingsWindow
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Window"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_122_SettingsWindow);
@@ -1453,7 +1453,7 @@ namespace GaltaLor
                         }
                         break;
 
-                    case 137:  // GaltaLor.Views.UIMessage
+                    case 137:  // GaltaLor.UI.Windows.UIMessage
                         {
                             XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Window"));
                             userType.Activator = new GaltaLor.GaltaLor_XamlTypeInfo.Activator(Activate_137_UIMessage);
